@@ -26,7 +26,7 @@ namespace Microsoft.VisualBasic
         // the number that the text starts with, 0 where it starts with none
         public static double Val(string InputStr)
         {
-            Match number = Regex.Match(InputStr ?? "", @"^\s*[+-]?(\d+\.?\d*|\.\d+)(E[+-]?\d+)?", RegexOptions.IgnoreCase);
+            Match number = Regex.Match(InputStr, @"^\s*[+-]?(\d+\.?\d*|\.\d+)(E[+-]?\d+)?", RegexOptions.IgnoreCase);
             return number.Success ? double.Parse(number.Value, NumberStyles.Float, CultureInfo.InvariantCulture) : 0d;
         }
     }
