@@ -95,12 +95,19 @@ namespace orbid
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            double M1 = Conversions.ToDouble(TextBox5.Text);
-            double M2 = Conversions.ToDouble(TextBox8.Text);
-            double Dist = Conversions.ToDouble(TextBox9.Text);
-            double Barycenter;
-            Barycenter = Dist / (1d + (M1 / M2));
-            Label22.Text = "Distance of Barycenter from center of Body 1 : " + Conversions.ToString(Barycenter) + " Km";
+            if (!string.Equals(TextBox5.Text, "", StringComparison.Ordinal) & !string.Equals(TextBox8.Text, "", StringComparison.Ordinal) & !string.Equals(TextBox9.Text, "", StringComparison.Ordinal))
+            {
+                double M1 = Conversions.ToDouble(TextBox5.Text);
+                double M2 = Conversions.ToDouble(TextBox8.Text);
+                double Dist = Conversions.ToDouble(TextBox9.Text);
+                double Barycenter;
+                Barycenter = Dist / (1d + (M1 / M2));
+                Label22.Text = "Distance of Barycenter from center of Body 1 : " + Conversions.ToString(Barycenter) + " Km";
+            }
+            else
+            {
+                Interaction.MsgBox("Enter a Value", MsgBoxStyle.OkOnly);
+            }
         }
 
         private void Button9_Click(object sender, EventArgs e)
@@ -120,8 +127,15 @@ namespace orbid
         {
             if (string.Equals(ComboBox1.Text, "Choose a Body", StringComparison.Ordinal))
             {
-                double M = Conversions.ToDouble(TextBox7.Text) * Math.Pow(10, Conversions.ToDouble(TextBox10.Text));
-                Label27.Text = "Mass :" + Conversions.ToString(M / 5.936e+24) + " M⊕";
+                if (!string.Equals(TextBox7.Text, "", StringComparison.Ordinal) & !string.Equals(TextBox10.Text, "", StringComparison.Ordinal))
+                {
+                    double M = Conversions.ToDouble(TextBox7.Text) * Math.Pow(10, Conversions.ToDouble(TextBox10.Text));
+                    Label27.Text = "Mass :" + Conversions.ToString(M / 5.936e+24) + " M⊕";
+                }
+                else
+                {
+                    Interaction.MsgBox("Enter a Value", MsgBoxStyle.OkOnly);
+                }
             }
         }
 

@@ -112,6 +112,8 @@ namespace orbid.Tests
         [Theory]
         [InlineData("TabPage1", "TextBox2", "Button1", "Label3")]
         [InlineData("TabPage2", "TextBoxE", "Button6", "Label8")]
+        [InlineData("TabPage3", "TextBox9", "Button7", "Label22")]
+        [InlineData("TabPage4", "TextBox7", "Button10", "Label27")]
         public void AnEmptyFieldShowsAMessageAndLeavesTheResult(string tabPage, string emptied, string calculate, string result)
         {
             Select(tabPage);
