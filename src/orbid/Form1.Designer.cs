@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 namespace orbid
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
