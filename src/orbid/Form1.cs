@@ -26,9 +26,8 @@ namespace orbid
                 double T = Conversions.ToDouble(TextBox2.Text);
                 double R;
                 double G = 6.674e-11;
-                double pi = Math.PI;
 
-                R = Math.Pow((G * M * Math.Pow(T, 2d)) / (4d * Math.Pow(pi, 2d)), 1d / 3d) / 1000d;
+                R = Math.Pow((G * M * Math.Pow(T, 2d)) / (4d * Math.Pow(Math.PI, 2d)), 1d / 3d) / 1000d;
                 Label3.Text = "Orbital radius : " + Conversions.ToString(R) + "  (Km From Center of Main Body)";
             }
 
@@ -62,9 +61,8 @@ namespace orbid
                 double R = Conversion.Val(TextBox3.Text) * 1000;
                 double T;
                 double G = 6.674e-11;
-                double pi = Math.PI;
 
-                T = Math.Sqrt((4d * Math.Pow(pi, 2d) * Math.Pow(R, 3d)) / (G * M));
+                T = Math.Sqrt((4d * Math.Pow(Math.PI, 2d) * Math.Pow(R, 3d)) / (G * M));
                 Label8.Text = "Time Period : " + Conversions.ToString(T) + "  (In Seconds)";
             }
             else
@@ -148,7 +146,7 @@ namespace orbid
         {
             if (!string.Equals(ComboBox1.Text, "Choose a Body", StringComparison.Ordinal))
             {
-                switch (ComboBox1.Text ?? "")
+                switch (ComboBox1.Text)
                 {
                     case "Mercury":
                         {
