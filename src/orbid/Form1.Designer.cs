@@ -1075,7 +1075,7 @@ namespace orbid
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler EventHandler = TextBox4_Click_TextChanged;
+                System.EventHandler EventHandler = TextBox4_Click;
                 if (withEventsField_TextBox4 is object)
                 {
                     withEventsField_TextBox4.Click -= EventHandler;

@@ -84,7 +84,7 @@ namespace orbid
             Clipboard.SetText(Label8.Text);
         }
 
-        private void TextBox4_Click_TextChanged(object sender, EventArgs e)
+        private void TextBox4_Click(object sender, EventArgs e)
         {
         }
 
